@@ -1,0 +1,7 @@
+// Stand-in for the Boo runtime.
+namespace Boo.Lang.Runtime;
+
+public static class RuntimeServices
+{
+	public static string op_Addition(string lhs, object rhs) => lhs + rhs;
+}
