@@ -30,7 +30,7 @@ public class EnemyAttack : MonoBehaviour
 		// any distance at MoveSpeed units per second.
 		if (!(Vector3.Distance(transform.position, Player.position) < MinDist))
 		{
-			transform.position += transform.forward * (float)MoveSpeed * Time.deltaTime;
+			transform.position += transform.forward * MoveSpeed * Time.deltaTime;
 		}
 	}
 
